@@ -1,0 +1,17 @@
+using UnityEngine;
+
+[System.Serializable]
+public class Soundscript : MonoBehaviour {
+	/// <summary>
+	/// A click plays this object's AudioSource, so the object needs one attached.
+	/// </summary>
+	public virtual void OnMouseDown() {
+		int count=0;
+		
+		if(count==0)
+		{
+		    this.audio.Play();
+		    count=1;
+		}
+	}
+}

@@ -1,0 +1,19 @@
+using UnityEngine;
+
+[System.Serializable]
+public class Z17ToZ16Transition : MonoBehaviour {
+	public GameObject targetRoot;
+	
+	public bool grounded = false;
+	
+	/// <summary>
+	/// A click plays the z17toz16 clip, which targetRoot's Animation must contain.
+	/// </summary>
+	public virtual void OnMouseDown() {
+		if(grounded == false)
+		{
+			targetRoot.animation.Play("z17toz16");
+			grounded = false;
+		} 
+	}
+}

@@ -1,0 +1,20 @@
+using UnityEngine;
+
+[System.Serializable]
+public class Z1ToZ2Transition : MonoBehaviour {
+	public GameObject targetRoot;
+	
+	public bool grounded = false;
+	
+	/// <summary>
+	/// A click plays the z1toz2 clip, which targetRoot's Animation must contain.
+	/// </summary>
+	public virtual void OnMouseDown()
+  {
+    if(grounded == false)
+    {
+      targetRoot.animation.Play("z1toz2");
+      grounded = false;
+    }
+  }
+}

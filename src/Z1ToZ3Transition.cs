@@ -1,0 +1,19 @@
+using UnityEngine;
+
+[System.Serializable]
+public class Z1ToZ3Transition : MonoBehaviour {
+	public GameObject targetRoot;
+	
+	public bool grounded = false;
+	
+	/// <summary>
+	/// A click plays the z1toz3 clip, which targetRoot's Animation must contain.
+	/// </summary>
+	public virtual void OnMouseDown() {
+		if(grounded == false)
+		{
+			targetRoot.animation.Play("z1toz3");
+			grounded = false;
+		} 
+	}
+}

@@ -1,0 +1,20 @@
+using UnityEngine;
+
+[System.Serializable]
+public class Z2ToZ8Transition : MonoBehaviour {
+	public GameObject targetRoot;
+	
+	public bool grounded = false;
+	
+	/// <summary>
+	/// A click plays the z2toz8 clip, which targetRoot's Animation must contain.
+	/// </summary>
+	public virtual void OnMouseDown()
+  {
+    if(grounded == false)
+    {
+      targetRoot.animation.Play("z2toz8");
+      grounded = false;
+    }
+  }
+}
