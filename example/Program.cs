@@ -83,7 +83,7 @@ public static class Program {
 	}
 
 	/// <summary>Calls the script's message by name, as the engine does, where the script has it.</summary>
-	public static void Send(MonoBehaviour script, string message, object argument = null) {
+	private static void Send(MonoBehaviour script, string message, object argument = null) {
 		MethodInfo method = script.GetType().GetMethod(message);
 		if (method != null)
 			method.Invoke(script, method.GetParameters().Length == 0 ? null : new[] { argument });
