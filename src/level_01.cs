@@ -14,6 +14,14 @@ public class level_01 : MonoBehaviour {
 	
 	public static int finish;
 	
+	/// <summary>
+	/// The statics outlive a scene: every load of the puzzle starts unsolved with no cell marked.
+	/// </summary>
+	public virtual void Start() {
+		finishlevel = 0;
+		finish = 0;
+	}
+	
 	public virtual void Update() {
 		// Solved when exactly 51 cells sit in state 2; a 52nd marked cell stops the match.
 		if (finishlevel == 51)

@@ -29,7 +29,8 @@ public class JobTests {
 	}
 
 	private static string[] Cells(int count, string script) {
-		return Enumerable.Range(1, count).SelectMany(i => new[] { "add c" + i + " " + script, "click c" + i, "click c" + i }).ToArray();
+		return Enumerable.Range(1, count).Select(i => "add c" + i + " " + script)
+			.Concat(Enumerable.Range(1, count).SelectMany(i => new[] { "click c" + i, "click c" + i })).ToArray();
 	}
 
 	[Fact]
@@ -103,6 +104,8 @@ public class JobTests {
 	public void PuzzleFinishesWithExactly51MarkedCells() {
 		Assert.Equal(new[] { "PlayerPrefs: saved level=splash5", "Application: load level splash5" },
 			Play(Cells(52, "level_01").Concat(new[] { "add judge finish", "update", "update", "click c52", "update" }).ToArray()));
+		// Loaded again in the same session, the puzzle starts unsolved with no cell marked.
+		Assert.Empty(Play("add c1 level_01", "add judge finish", "update"));
 	}
 
 	[Fact]
