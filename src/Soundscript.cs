@@ -6,12 +6,6 @@ public class Soundscript : MonoBehaviour {
 	/// A click plays this object's AudioSource, so the object needs one attached.
 	/// </summary>
 	public virtual void OnMouseDown() {
-		int count=0;
-		
-		if(count==0)
-		{
-		    this.audio.Play();
-		    count=1;
-		}
+		this.audio.Play();
 	}
 }
